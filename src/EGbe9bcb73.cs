@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using openElement.WebElement.Common.Attributes;
 
-using Kernelv2 = System.Nullable<int>;
 using Kernel = Enum_EGbe9bcb73_Horizontalposition;
 using Kerneln = Enum_EGbe9bcb73_Verticalposition;
 
@@ -15,10 +14,10 @@ public class EGbe9bcb73 : ElementGeneric.GElement
 	/// A nullable int, so the grid can clear it to null; the attribute gives 0 as the default.
 	/// </summary>
 	[MakeDefaultValue(new object[]{0})]
-	private Kernelv2  _Startoffset_Integer;
+	private int? _Startoffset_Integer;
 	
 	[MakeDefaultValue(new object[]{0})]
-	private Kernelv2  _Offsety_Integer;
+	private int? _Offsety_Integer;
 	
 	/// <summary>
 	/// An unset enum field holds 0, which is None here and Top for the vertical field.
@@ -48,7 +47,7 @@ public class EGbe9bcb73 : ElementGeneric.GElement
 	[ElementGeneric.ResX.NameAtt("EGbe9bcb73, EGbe9bcb73", "_N1")]
 	[ElementGeneric.ResX.DescrAtt("EGbe9bcb73, EGbe9bcb73", "_D1")]
 	[ExportVar(ExportVar.EnuVarType.Root)]
-	public Kernelv2  Startoffset
+	public int? Startoffset
 	{
 		get{return _Startoffset_Integer;}
 		set 
@@ -65,7 +64,7 @@ public class EGbe9bcb73 : ElementGeneric.GElement
 	[ElementGeneric.ResX.NameAtt("EGbe9bcb73, EGbe9bcb73", "_N2")]
 	[ElementGeneric.ResX.DescrAtt("EGbe9bcb73, EGbe9bcb73", "_D2")]
 	[ExportVar(ExportVar.EnuVarType.Root)]
-	public Kernelv2  Offsety
+	public int? Offsety
 	{
 		get{return _Offsety_Integer;}
 		set 
