@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using openElement.WebElement.Common.Attributes;
 
-using Kernel = Enum_EGbe9bcb73_Horizontalposition;
-using Kerneln = Enum_EGbe9bcb73_Verticalposition;
-
 
 [Serializable()]
 public class EGbe9bcb73 : ElementGeneric.GElement
@@ -23,10 +20,10 @@ public class EGbe9bcb73 : ElementGeneric.GElement
 	/// An unset enum field holds 0, which is None here and Top for the vertical field.
 	/// </summary>
 	[MakeDefaultValue(null)]
-	private Kernel _Horizontalposition_Enumeration;
+	private Enum_EGbe9bcb73_Horizontalposition _Horizontalposition_Enumeration;
 	
 	[MakeDefaultValue(null)]
-	private Kerneln _Verticalposition_Enumeration;
+	private Enum_EGbe9bcb73_Verticalposition _Verticalposition_Enumeration;
 	
 	
 	public static void Main(){System.Console.WriteLine("Hello!");} 
@@ -80,7 +77,7 @@ public class EGbe9bcb73 : ElementGeneric.GElement
 	[ElementGeneric.ResX.DescrAtt("EGbe9bcb73, EGbe9bcb73", "_D3")]
 	[ElementGeneric.ResX.NameAtt("EGbe9bcb73, EGbe9bcb73", "_N3")]
 	[ExportVar(ExportVar.EnuVarType.Root)]
-	public Kernel Horizontalposition
+	public Enum_EGbe9bcb73_Horizontalposition Horizontalposition
 	{
 		get{return _Horizontalposition_Enumeration;}
 		set 
@@ -96,7 +93,7 @@ public class EGbe9bcb73 : ElementGeneric.GElement
 	[ElementGeneric.ResX.DescrAtt("EGbe9bcb73, EGbe9bcb73", "_D4")]
 	[TypeConverterAttribute(typeof(ElementGeneric.Converter.TConvEnumeration))]
 	[ExportVar(ExportVar.EnuVarType.Root)]
-	public Kerneln Verticalposition
+	public Enum_EGbe9bcb73_Verticalposition Verticalposition
 	{
 		get{return _Verticalposition_Enumeration;}
 		set 
